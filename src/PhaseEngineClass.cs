@@ -96,5 +96,6 @@ namespace BraroTec.Microanalysis.gen
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern uint GetPhaseIndexAt([In] ushort X, [In] ushort Y);
+        public virtual extern event IPhaseEngineEvents_PhaseEngineAnalysisDoneEventHandler PhaseEngineAnalysisDone;
     }
 }
