@@ -17,7 +17,7 @@ namespace BraroTec.Microanalysis.gen.Tests
     }
 
     /// <summary>
-    /// One test a job of shared/JOBS.md, each through new X() of the library's coclass interfaces,
+    /// One test for each job, each through new X() of the library's coclass interfaces,
     /// Dummy twins in the same test.
     /// </summary>
     public sealed class JobTests : IClassFixture<EngineFixture>, IDisposable
