@@ -5,8 +5,8 @@ using System.Runtime.InteropServices;
 namespace BraroTec.Microanalysis.gen
 {
     /// <summary>
-    /// Derives from IQuantBase, so its methods occupy the first vtable slots before the ones
-    /// declared here.
+    /// Derives from IQuantBase; a COM import takes no vtable slots from its base, so IQuantBase's
+    /// two methods are declared again first, to occupy the first slots in their native order.
     /// </summary>
     [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation), Guid("F9A02E94-D58D-485D-BFA6-E69A171A71B4")]
     public interface IQuantSync : IQuantBase
