@@ -33,9 +33,7 @@ namespace BraroTec.Microanalysis.gen
         private void Init()
         {
             Guid riid = typeof(IPhaseEngineEvents).GUID;
-            IConnectionPoint ppCP;
-            m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);
-            m_ConnectionPoint = ppCP;
+            m_ConnectionPointContainer.FindConnectionPoint(ref riid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -50,9 +48,7 @@ namespace BraroTec.Microanalysis.gen
                         Init();
                     }
                     IPhaseEngineEvents_SinkHelper helper = new IPhaseEngineEvents_SinkHelper();
-                    int dwCookie;
-                    m_ConnectionPoint.Advise(helper, out dwCookie);
-                    helper.m_dwCookie = dwCookie;
+                    m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_PhaseEngineAnalysisDoneDelegate = value;
                     m_aEventSinkHelpers.Add(helper);
                 }
