@@ -163,11 +163,10 @@ namespace BraroTec.Microanalysis.gen
         double AsRadian();
 
         /// <summary>
-        /// The first argument is the angle type and the second the unit prefix. The parameter names
-        /// come from the type library and are kept as is.
+        /// The first argument is the angle type and the second the unit prefix.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        double As([System.Runtime.InteropServices.In] MaAngleType __MIDL__IMaAngle0000, [System.Runtime.InteropServices.In] MaUnitPrefixType __MIDL__IMaAngle0001);
+        double As([System.Runtime.InteropServices.In] MaAngleType AngleType, [System.Runtime.InteropServices.In] MaUnitPrefixType UnitPrefix);
     }
 
     [System.Runtime.InteropServices.ComImport]
@@ -299,6 +298,6 @@ namespace BraroTec.Microanalysis.gen
         /// The value is returned scaled to the requested unit prefix.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        double As([System.Runtime.InteropServices.In] MaUnitPrefixType __MIDL__IMaValueAndUnitPrefix0000);
+        double As([System.Runtime.InteropServices.In] MaUnitPrefixType UnitPrefix);
     }
 }
