@@ -5,9 +5,10 @@ namespace BraroTec.Microanalysis.gen
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Extends IEdsColoringEngine, so the inherited members occupy the first vtable slots and the
-    /// members below follow them in declared order. Reordering, inserting or removing any member
-    /// here shifts every later slot and breaks calls into the native engine.
+    /// Extends IEdsColoringEngine; a COM import takes no vtable slots from its base, so its seven
+    /// methods are declared again first and the members after them follow in declared order.
+    /// Reordering, inserting or removing any member here shifts every later slot and breaks calls
+    /// into the native engine.
     /// </summary>
     [ComImport, Guid("45579D5B-F0A9-4E28-9AEB-EF251D57DFA9"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IPhaseEngine : IEdsColoringEngine
