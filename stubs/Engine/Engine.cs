@@ -1,7 +1,8 @@
 // Stand-in for the native microanalysis engine, not a rebuild of it: one plain managed class for
-// each engine class that a job creates, implementing the library's own interface, and Register(),
-// which hands a class factory for each to the ole32 stand-in under the CLSID of the library's
-// coclass. Main registers, then runs the program named by its first argument in this process.
+// each engine class that the tests or the example create, implementing the library's own interface,
+// and Register(), which hands a class factory for each to the ole32 stand-in under the CLSID of the
+// library's coclass. Main registers, then runs the program named by its first argument in this
+// process.
 namespace EngineStandIn
 {
     using System;

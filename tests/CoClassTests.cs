@@ -17,16 +17,16 @@ namespace BraroTec.Microanalysis.gen.Tests
     }
 
     /// <summary>
-    /// One test for each job, each through new X() of the library's coclass interfaces,
+    /// One test for each part of the library, each through new X() of its coclass interfaces,
     /// Dummy twins in the same test.
     /// </summary>
-    public sealed class JobTests : IClassFixture<EngineFixture>, IDisposable
+    public sealed class CoClassTests : IClassFixture<EngineFixture>, IDisposable
     {
         private const string Spectrum = "#FORMAT      : EMSA/MAS Spectral Data File\n#VERSION     : 1.0\n#NPOINTS     : 2\n#SPECTRUM    :\n1, 2\n#ENDOFDATA   :\n";
 
         private readonly string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
 
-        public JobTests()
+        public CoClassTests()
         {
             Directory.CreateDirectory(dir);
         }
